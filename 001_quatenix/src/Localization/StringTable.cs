@@ -480,5 +480,76 @@ namespace Localization
         /// need to grow to 388 slots.
         /// </summary>
         public static string GetString386() => StringCache[386] ?? Decode(386, 48563, 53);
+        /// <summary>
+        /// Entries 387 to 453 (there is no 436) are called by ReplaceRules, but their bytes are not
+        /// in the project: each takes length 0 at offset 48616 until they are. StringCache then
+        /// needs 454 slots.
+        /// </summary>
+        public static string GetString387() => StringCache[387] ?? Decode(387, 48616, 0);
+        public static string GetString388() => StringCache[388] ?? Decode(388, 48616, 0);
+        public static string GetString389() => StringCache[389] ?? Decode(389, 48616, 0);
+        public static string GetString390() => StringCache[390] ?? Decode(390, 48616, 0);
+        public static string GetString391() => StringCache[391] ?? Decode(391, 48616, 0);
+        public static string GetString392() => StringCache[392] ?? Decode(392, 48616, 0);
+        public static string GetString393() => StringCache[393] ?? Decode(393, 48616, 0);
+        public static string GetString394() => StringCache[394] ?? Decode(394, 48616, 0);
+        public static string GetString395() => StringCache[395] ?? Decode(395, 48616, 0);
+        public static string GetString396() => StringCache[396] ?? Decode(396, 48616, 0);
+        public static string GetString397() => StringCache[397] ?? Decode(397, 48616, 0);
+        public static string GetString398() => StringCache[398] ?? Decode(398, 48616, 0);
+        public static string GetString399() => StringCache[399] ?? Decode(399, 48616, 0);
+        public static string GetString400() => StringCache[400] ?? Decode(400, 48616, 0);
+        public static string GetString401() => StringCache[401] ?? Decode(401, 48616, 0);
+        public static string GetString402() => StringCache[402] ?? Decode(402, 48616, 0);
+        public static string GetString403() => StringCache[403] ?? Decode(403, 48616, 0);
+        public static string GetString404() => StringCache[404] ?? Decode(404, 48616, 0);
+        public static string GetString405() => StringCache[405] ?? Decode(405, 48616, 0);
+        public static string GetString406() => StringCache[406] ?? Decode(406, 48616, 0);
+        public static string GetString407() => StringCache[407] ?? Decode(407, 48616, 0);
+        public static string GetString408() => StringCache[408] ?? Decode(408, 48616, 0);
+        public static string GetString409() => StringCache[409] ?? Decode(409, 48616, 0);
+        public static string GetString410() => StringCache[410] ?? Decode(410, 48616, 0);
+        public static string GetString411() => StringCache[411] ?? Decode(411, 48616, 0);
+        public static string GetString412() => StringCache[412] ?? Decode(412, 48616, 0);
+        public static string GetString413() => StringCache[413] ?? Decode(413, 48616, 0);
+        public static string GetString414() => StringCache[414] ?? Decode(414, 48616, 0);
+        public static string GetString415() => StringCache[415] ?? Decode(415, 48616, 0);
+        public static string GetString416() => StringCache[416] ?? Decode(416, 48616, 0);
+        public static string GetString417() => StringCache[417] ?? Decode(417, 48616, 0);
+        public static string GetString418() => StringCache[418] ?? Decode(418, 48616, 0);
+        public static string GetString419() => StringCache[419] ?? Decode(419, 48616, 0);
+        public static string GetString420() => StringCache[420] ?? Decode(420, 48616, 0);
+        public static string GetString421() => StringCache[421] ?? Decode(421, 48616, 0);
+        public static string GetString422() => StringCache[422] ?? Decode(422, 48616, 0);
+        public static string GetString423() => StringCache[423] ?? Decode(423, 48616, 0);
+        public static string GetString424() => StringCache[424] ?? Decode(424, 48616, 0);
+        public static string GetString425() => StringCache[425] ?? Decode(425, 48616, 0);
+        public static string GetString426() => StringCache[426] ?? Decode(426, 48616, 0);
+        public static string GetString427() => StringCache[427] ?? Decode(427, 48616, 0);
+        public static string GetString428() => StringCache[428] ?? Decode(428, 48616, 0);
+        public static string GetString429() => StringCache[429] ?? Decode(429, 48616, 0);
+        public static string GetString430() => StringCache[430] ?? Decode(430, 48616, 0);
+        public static string GetString431() => StringCache[431] ?? Decode(431, 48616, 0);
+        public static string GetString432() => StringCache[432] ?? Decode(432, 48616, 0);
+        public static string GetString433() => StringCache[433] ?? Decode(433, 48616, 0);
+        public static string GetString434() => StringCache[434] ?? Decode(434, 48616, 0);
+        public static string GetString435() => StringCache[435] ?? Decode(435, 48616, 0);
+        public static string GetString437() => StringCache[437] ?? Decode(437, 48616, 0);
+        public static string GetString438() => StringCache[438] ?? Decode(438, 48616, 0);
+        public static string GetString439() => StringCache[439] ?? Decode(439, 48616, 0);
+        public static string GetString440() => StringCache[440] ?? Decode(440, 48616, 0);
+        public static string GetString441() => StringCache[441] ?? Decode(441, 48616, 0);
+        public static string GetString442() => StringCache[442] ?? Decode(442, 48616, 0);
+        public static string GetString443() => StringCache[443] ?? Decode(443, 48616, 0);
+        public static string GetString444() => StringCache[444] ?? Decode(444, 48616, 0);
+        public static string GetString445() => StringCache[445] ?? Decode(445, 48616, 0);
+        public static string GetString446() => StringCache[446] ?? Decode(446, 48616, 0);
+        public static string GetString447() => StringCache[447] ?? Decode(447, 48616, 0);
+        public static string GetString448() => StringCache[448] ?? Decode(448, 48616, 0);
+        public static string GetString449() => StringCache[449] ?? Decode(449, 48616, 0);
+        public static string GetString450() => StringCache[450] ?? Decode(450, 48616, 0);
+        public static string GetString451() => StringCache[451] ?? Decode(451, 48616, 0);
+        public static string GetString452() => StringCache[452] ?? Decode(452, 48616, 0);
+        public static string GetString453() => StringCache[453] ?? Decode(453, 48616, 0);
     }
 }

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO.Compression;
 using LitJson;
 using UnityEditor;
-using UnityEditor.Callbacks;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using Application = UnityEngine.Application;
@@ -21,6 +20,24 @@ namespace quatenix.editor
 	public class SDKOptions
 	{
 		public bool PreloadTJFont = false;
+	}
+
+	/// <summary>
+	/// Compile flags of the editor asset, mapped to build options by UnityUtil.GetBuildOptions.
+	/// </summary>
+	[Serializable]
+	public class CompileOptions
+	{
+		public bool DevelopBuild;
+		public bool AutoProfile;
+		public bool ScriptDebugging;
+		public bool ScriptOnly;
+		public bool CleanBuild;
+	}
+
+	[Serializable]
+	public class FontOptions
+	{
 	}
 
 	/// <summary>

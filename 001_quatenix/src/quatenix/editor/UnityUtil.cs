@@ -9,7 +9,6 @@ using System.Diagnostics;
 using System.IO.Compression;
 using LitJson;
 using UnityEditor;
-using UnityEditor.Callbacks;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 using System.Text.RegularExpressions;
