@@ -1,9 +1,12 @@
 // The example: plays the editor's and the extension plug-in's part (project folder, engine flags,
-// registered actions, the SDK root from stubs/sdk), then uses the editor-side tools.
+// registered actions, the SDK root from stubs/sdk), then uses the editor-side tools; then plays
+// the game's and the mini-game host's part and makes requests through WXSDKManagerHandler.
 using System;
 using System.IO;
+using MiniGame;
 using quatenix.editor;
 using UnityEngine;
+using WeChatWASM;
 
 var project = Path.Combine(Path.GetTempPath(), "quatenix-example");
 if (Directory.Exists(project)) Directory.Delete(project, true);
@@ -43,3 +46,26 @@ File.WriteAllText(Path.Combine(game, "data.txt"), string.Concat(System.Linq.Enum
 var ok = UnityUtil.compressBrotli(Path.Combine(game, "data.txt"), project);
 Console.WriteLine("brotli: " + ok + ", " + new FileInfo(Path.Combine(game, "data.txt")).Length + " -> "
     + new FileInfo(Path.Combine(project, "data.txt.br")).Length + " bytes");
+
+Console.WriteLine("== game side: requests through the mini-game host stand-in");
+Application.isPlaying = true;
+MiniGameHost.Start();
+var handler = WXSDKManagerHandler.Instance;
+handler.AddCard(new AddCardOption
+{
+    success = res => Console.WriteLine("AddCard success: " + res.GetType().Name),
+    complete = res => Console.WriteLine("AddCard complete"),
+});
+handler.GetBatteryInfo(new GetBatteryInfoOption
+{
+    success = res => Console.WriteLine("GetBatteryInfo success: " + res.GetType().Name),
+    complete = res => Console.WriteLine("GetBatteryInfo complete"),
+});
+handler.OpenBluetoothAdapter(new OpenBluetoothAdapterOption { success = res => Console.WriteLine("OpenBluetoothAdapter success: " + res.GetType().Name) });
+handler.ShowToast(new ShowToastOption { complete = res => Console.WriteLine("ShowToast complete") });
+handler.GetNetworkType(new GetNetworkTypeOption { success = res => Console.WriteLine("GetNetworkType success: " + res.GetType().Name) });
+Console.WriteLine("plugin cache: " + WXSDKManagerHandler.PluginCachePath);
+foreach (var request in MiniGameHost.Requests)
+{
+    Console.WriteLine($"host received {request.api} id={request.callbackId} conf={request.conf}");
+}

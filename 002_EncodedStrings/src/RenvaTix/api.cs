@@ -1,4 +1,6 @@
 using System.Runtime.CompilerServices;
+using TapADResizeResponse = WeChatWASM.WXADResizeResponse;
+using TapRewardedVideoAdOnCloseResponse = WeChatWASM.WXRewardedVideoAdOnCloseResponse;
 
 namespace RenvaTix
 {

@@ -61,6 +61,24 @@ namespace WeChatWASM
         {
             return PlayerPrefs.HasKey(P_0);
         }
+        private static WXSDKManagerHandler s_Instance;
+
+        private static WXEnv m_Env;
+
+        private static Cloud m_Cloud;
+
+        private static string m_PluginCachePath = string.Empty;
+
+        private static string GetPluginCachePath()
+        {
+            return WXGetPluginCachePath();
+        }
+
+        private static void LogDebug(string msg)
+        {
+            UnityEngine.Debug.Log(msg);
+        }
+
         public static WXSDKManagerHandler Instance
         {
             get
@@ -255,7 +273,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXAddCard(msg, id);
+            WX_AddCard(msg, id);
         }
         
         /// <summary>
@@ -341,7 +359,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXAuthPrivateMessage(msg, id);
+            WX_AuthPrivateMessage(msg, id);
         }
         
         /// <summary>
@@ -426,7 +444,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXAuthorize(msg, id);
+            WX_Authorize(msg, id);
         }
         
         /// <summary>
@@ -512,7 +530,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXCheckIsAddedToMyMiniProgram(msg, id);
+            WX_CheckIsAddedToMyMiniProgram(msg, id);
         }
         
         /// <summary>
@@ -598,7 +616,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXCheckSession(msg, id);
+            WX_CheckSession(msg, id);
         }
         
         /// <summary>
@@ -683,7 +701,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXChooseImage(msg, id);
+            WX_ChooseImage(msg, id);
         }
         
         /// <summary>
@@ -769,7 +787,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXChooseMedia(msg, id);
+            WX_ChooseMedia(msg, id);
         }
         
         /// <summary>
@@ -854,7 +872,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXChooseMessageFile(msg, id);
+            WX_ChooseMessageFile(msg, id);
         }
         
         /// <summary>
@@ -938,7 +956,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXCloseBLEConnection(msg, id);
+            WX_CloseBLEConnection(msg, id);
         }
         
         /// <summary>
@@ -1022,7 +1040,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXCloseBluetoothAdapter(msg, id);
+            WX_CloseBluetoothAdapter(msg, id);
         }
         
         /// <summary>
@@ -1106,7 +1124,7 @@ namespace WeChatWASM
             option.success = mySuccess;
             option.fail = myFail;
             option.complete = myComplete;
-            WXCompressImage(msg, id);
+            WX_CompressImage(msg, id);
         }
         
         /// <summary>

@@ -54,7 +54,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            f_CreateBLEConnection(paramJsonContent, callbackId);
+            WX_CreateBLEConnection(paramJsonContent, callbackId);
         }
 
 
@@ -151,7 +151,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            G_CreateBLEPeripheralServer(paramJsonContent, callbackId);
+            WX_CreateBLEPeripheralServer(paramJsonContent, callbackId);
         }
 
         #endregion
@@ -229,7 +229,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            g(paramJsonContent, callbackId);
+            WX_ExitMiniProgram(paramJsonContent, callbackId);
         }
 
         // exitVoIPChat全局回调，hanler实现
@@ -302,7 +302,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            H(paramJsonContent, callbackId);
+            WX_ExitVoIPChat(paramJsonContent, callbackId);
         }
 
         // faceDetect全局回调，hanler实现
@@ -377,7 +377,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            h(paramJsonContent, callbackId);
+            WX_FaceDetect(paramJsonContent, callbackId);
         }
 
         // getAvailableAudioSources全局回调，hanler实现
@@ -450,7 +450,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            I(paramJsonContent, callbackId);
+            WX_GetAvailableAudioSources(paramJsonContent, callbackId);
         }
         #region 低功耗蓝牙
         // 低功耗蓝牙 API
@@ -527,7 +527,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            i(paramJsonContent, callbackId);
+            WX_GetBLEDeviceCharacteristics(paramJsonContent, callbackId);
         }
 
         // 获取蓝牙设备 RSSI全局回调，hanler实现
@@ -600,7 +600,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            J(paramJsonContent, callbackId);
+            WX_GetBLEDeviceRSSI(paramJsonContent, callbackId);
         }
 
         // 获取蓝牙设备所有服务(service)getBLEDeviceServices全局回调，hanler实现
@@ -673,7 +673,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            j(paramJsonContent, callbackId);
+            WX_GetBLEDeviceServices(paramJsonContent, callbackId);
         }
 
         // getBLEMTU全局回调，hanler实现
@@ -745,7 +745,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            K(paramJsonContent, callbackId);
+            WX_GetBLEMTU(paramJsonContent, callbackId);
         }
 
         #endregion
@@ -821,7 +821,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            k(paramJsonContent, callbackId);
+            WX_GetBackgroundFetchData(paramJsonContent, callbackId);
         }
 
         // getBackgroundFetchToken全局回调，hanler实现
@@ -893,7 +893,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            L(paramJsonContent, callbackId);
+            WX_GetBackgroundFetchToken(paramJsonContent, callbackId);
         }
 
 
@@ -940,6 +940,36 @@ namespace WeChatWASM
                     m_GetBatteryInfoCallbacks.Remove(callbackId);
                 }
             }
+        }
+
+        // getBatteryInfo,hanler实现
+        public void GetBatteryInfo(GetBatteryInfoOption option)
+        {
+            if (m_GetBatteryInfoCallbacks == null)
+            {
+                m_GetBatteryInfoCallbacks = new Dictionary<string, GetBatteryInfoOption>();
+            }
+
+            var callbackId = GetCallbackId(m_GetBatteryInfoCallbacks);
+            var callback = new GetBatteryInfoOption
+            {
+                success = option.success,
+                fail = option.fail,
+                complete = option.complete
+            };
+            m_GetBatteryInfoCallbacks.Add(callbackId, callback);
+
+            var success = option.success;
+            var fail = option.fail;
+            var complete = option.complete;
+            option.success = null;
+            option.fail = null;
+            option.complete = null;
+            var paramJsonContent = JsonMapper.ToJson(option);
+            option.success = success;
+            option.fail = fail;
+            option.complete = complete;
+            WX_GetBatteryInfo(paramJsonContent, callbackId);
         }
 
 

@@ -11,6 +11,54 @@ namespace WeChatWASM
     public partial class WXSDKManagerHandler : MonoBehaviour
     {
         /// <summary>
+        /// Routes one reply from the JavaScript side to the authorization-settings handlers stored
+        /// under its callback id, by the same rules as OpenBluetoothAdapterCallback.
+        /// </summary>
+        public void OpenAppAuthorizeSettingCallback(string msg)
+        {
+            if (string.IsNullOrEmpty(msg))
+            {
+                return;
+            }
+
+            if (this.m_OpenAppAuthorizeSettingCallbacks == null)
+            {
+                return;
+            }
+            WXJSCallback data = JsonUtility.FromJson<WXJSCallback>(msg);
+            string callbackId = data.callbackId;
+            string type = data.type;
+            string res = data.res;
+
+            if (this.m_OpenAppAuthorizeSettingCallbacks.ContainsKey(callbackId))
+            {
+                OpenAppAuthorizeSettingOption option = this.m_OpenAppAuthorizeSettingCallbacks[callbackId];
+                if (type == "complete")
+                {
+                    option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    option.complete = null;
+                }
+                else
+                {
+                    if (type == "success")
+                    {
+                        option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    }
+                    else if (type == "fail")
+                    {
+                        option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    }
+                    option.success = null;
+                    option.fail = null;
+                }
+                if (option.complete == null && option.success == null && option.fail == null)
+                {
+                    this.m_OpenAppAuthorizeSettingCallbacks.Remove(callbackId);
+                }
+            }
+        }
+
+        /// <summary>
         /// Sends an authorization-settings request to the JavaScript side and keeps its handlers
         /// under a fresh callback id until the replies arrive. The option's own handlers are left
         /// as they were when the call returns.
@@ -25,7 +73,7 @@ namespace WeChatWASM
             }
             // The id is taken from the current table so the Add below can use it as a key.
             // Dictionary.Add throws ArgumentException if the key is already present.
-            string callbackId = this.GetCallbackId<OpenAppAuthorizeSettingOption>(this.m_OpenAppAuthorizeSettingCallbacks);
+            string callbackId = GetCallbackId<OpenAppAuthorizeSettingOption>(this.m_OpenAppAuthorizeSettingCallbacks);
             // The cached copy holds only the three handlers. Reassigning a handler on the caller's
             // option after this call does not change what runs when the reply arrives.
             OpenAppAuthorizeSettingOption optionToCache = new OpenAppAuthorizeSettingOption
@@ -50,9 +98,9 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            // This goes to the overload that takes the JSON text and the id. The reply must carry
+            // This goes to the host's import with the JSON text and the id. The reply must carry
             // the same id to reach the cached handlers.
-            this.OpenAppAuthorizeSetting(jsonData, callbackId);
+            WX_OpenAppAuthorizeSetting(jsonData, callbackId);
         }
 
         /// <summary>
@@ -138,7 +186,7 @@ namespace WeChatWASM
                 this.m_OpenBluetoothAdapterCallbacks = new Dictionary<string, OpenBluetoothAdapterOption>();
             }
             // Dictionary.Add below throws if this id is already a key in the table.
-            string callbackId = this.GetCallbackId<OpenBluetoothAdapterOption>(this.m_OpenBluetoothAdapterCallbacks);
+            string callbackId = GetCallbackId<OpenBluetoothAdapterOption>(this.m_OpenBluetoothAdapterCallbacks);
             // Only the handlers are cached, so later edits to the caller's option do not affect
             // dispatch.
             OpenBluetoothAdapterOption optionToCache = new OpenBluetoothAdapterOption
@@ -161,7 +209,7 @@ namespace WeChatWASM
             option.fail = fail;
             option.complete = complete;
             // The reply for this id is routed by OpenBluetoothAdapterCallback.
-            this.OpenBluetoothAdapter(jsonData, callbackId);
+            WX_OpenBluetoothAdapter(jsonData, callbackId);
         }
 
         /// <summary>
@@ -231,7 +279,7 @@ namespace WeChatWASM
             {
                 this.m_OpenCardCallbacks = new Dictionary<string, OpenCardOption>();
             }
-            string callbackId = this.GetCallbackId<OpenCardOption>(this.m_OpenCardCallbacks);
+            string callbackId = GetCallbackId<OpenCardOption>(this.m_OpenCardCallbacks);
             // The cached copy carries only the handlers, so what runs on reply is fixed at this
             // point.
             OpenCardOption optionToCache = new OpenCardOption
@@ -253,7 +301,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenCard(jsonData, callbackId);
+            WX_OpenCard(jsonData, callbackId);
         }
 
         /// <summary>
@@ -319,7 +367,7 @@ namespace WeChatWASM
             {
                 this.m_OpenChannelsActivityCallbacks = new Dictionary<string, OpenChannelsActivityOption>();
             }
-            string callbackId = this.GetCallbackId<OpenChannelsActivityOption>(this.m_OpenChannelsActivityCallbacks);
+            string callbackId = GetCallbackId<OpenChannelsActivityOption>(this.m_OpenChannelsActivityCallbacks);
             // Handlers are captured now. Later reassignment on the caller's option has no effect
             // on this request.
             OpenChannelsActivityOption optionToCache = new OpenChannelsActivityOption
@@ -340,7 +388,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenChannelsActivity(jsonData, callbackId);
+            WX_OpenChannelsActivity(jsonData, callbackId);
         }
 
         /// <summary>
@@ -406,7 +454,7 @@ namespace WeChatWASM
             {
                 this.m_OpenChannelsEventCallbacks = new Dictionary<string, OpenChannelsEventOption>();
             }
-            string callbackId = this.GetCallbackId<OpenChannelsEventOption>(this.m_OpenChannelsEventCallbacks);
+            string callbackId = GetCallbackId<OpenChannelsEventOption>(this.m_OpenChannelsEventCallbacks);
             OpenChannelsEventOption optionToCache = new OpenChannelsEventOption
             {
                 success = option.success,
@@ -426,7 +474,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenChannelsEvent(jsonData, callbackId);
+            WX_OpenChannelsEvent(jsonData, callbackId);
         }
 
         /// <summary>
@@ -493,7 +541,7 @@ namespace WeChatWASM
             {
                 this.m_OpenChannelsLiveCallbacks = new Dictionary<string, OpenChannelsLiveOption>();
             }
-            string callbackId = this.GetCallbackId<OpenChannelsLiveOption>(this.m_OpenChannelsLiveCallbacks);
+            string callbackId = GetCallbackId<OpenChannelsLiveOption>(this.m_OpenChannelsLiveCallbacks);
             // Only the handlers are cached. The data fields travel in the JSON instead.
             OpenChannelsLiveOption optionToCache = new OpenChannelsLiveOption
             {
@@ -513,7 +561,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenChannelsLive(jsonData, callbackId);
+            WX_OpenChannelsLive(jsonData, callbackId);
         }
 
         /// <summary>
@@ -577,7 +625,7 @@ namespace WeChatWASM
             {
                 this.m_OpenChannelsUserProfileCallbacks = new Dictionary<string, OpenChannelsUserProfileOption>();
             }
-            string callbackId = this.GetCallbackId<OpenChannelsUserProfileOption>(this.m_OpenChannelsUserProfileCallbacks);
+            string callbackId = GetCallbackId<OpenChannelsUserProfileOption>(this.m_OpenChannelsUserProfileCallbacks);
             OpenChannelsUserProfileOption optionToCache = new OpenChannelsUserProfileOption
             {
                 success = option.success,
@@ -596,7 +644,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenChannelsUserProfile(jsonData, callbackId);
+            WX_OpenChannelsUserProfile(jsonData, callbackId);
         }
 
         /// <summary>
@@ -660,7 +708,7 @@ namespace WeChatWASM
             {
                 this.m_OpenCustomerServiceChatCallbacks = new Dictionary<string, OpenCustomerServiceChatOption>();
             }
-            string callbackId = this.GetCallbackId<OpenCustomerServiceChatOption>(this.m_OpenCustomerServiceChatCallbacks);
+            string callbackId = GetCallbackId<OpenCustomerServiceChatOption>(this.m_OpenCustomerServiceChatCallbacks);
             OpenCustomerServiceChatOption optionToCache = new OpenCustomerServiceChatOption
             {
                 success = option.success,
@@ -679,7 +727,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenCustomerServiceChat(jsonData, callbackId);
+            WX_OpenCustomerServiceChat(jsonData, callbackId);
         }
 
         /// <summary>
@@ -745,7 +793,7 @@ namespace WeChatWASM
             {
                 this.m_OpenCustomerServiceConversationCallbacks = new Dictionary<string, OpenCustomerServiceConversationOption>();
             }
-            string callbackId = this.GetCallbackId<OpenCustomerServiceConversationOption>(this.m_OpenCustomerServiceConversationCallbacks);
+            string callbackId = GetCallbackId<OpenCustomerServiceConversationOption>(this.m_OpenCustomerServiceConversationCallbacks);
             OpenCustomerServiceConversationOption optionToCache = new OpenCustomerServiceConversationOption
             {
                 success = option.success,
@@ -765,7 +813,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenCustomerServiceConversation(jsonData, callbackId);
+            WX_OpenCustomerServiceConversation(jsonData, callbackId);
         }
 
         /// <summary>
@@ -830,7 +878,7 @@ namespace WeChatWASM
             {
                 this.m_OpenPrivacyContractCallbacks = new Dictionary<string, OpenPrivacyContractOption>();
             }
-            string callbackId = this.GetCallbackId<OpenPrivacyContractOption>(this.m_OpenPrivacyContractCallbacks);
+            string callbackId = GetCallbackId<OpenPrivacyContractOption>(this.m_OpenPrivacyContractCallbacks);
             OpenPrivacyContractOption optionToCache = new OpenPrivacyContractOption
             {
                 success = option.success,
@@ -849,7 +897,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenPrivacyContract(jsonData, callbackId);
+            WX_OpenPrivacyContract(jsonData, callbackId);
         }
 
         /// <summary>
@@ -913,7 +961,7 @@ namespace WeChatWASM
             {
                 this.m_OpenSettingCallbacks = new Dictionary<string, OpenSettingOption>();
             }
-            string callbackId = this.GetCallbackId<OpenSettingOption>(this.m_OpenSettingCallbacks);
+            string callbackId = GetCallbackId<OpenSettingOption>(this.m_OpenSettingCallbacks);
             OpenSettingOption optionToCache = new OpenSettingOption
             {
                 success = option.success,
@@ -934,7 +982,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenSetting(jsonData, callbackId);
+            WX_OpenSetting(jsonData, callbackId);
         }
 
         /// <summary>
@@ -1000,7 +1048,7 @@ namespace WeChatWASM
             {
                 this.m_OpenSystemBluetoothSettingCallbacks = new Dictionary<string, OpenSystemBluetoothSettingOption>();
             }
-            string callbackId = this.GetCallbackId<OpenSystemBluetoothSettingOption>(this.m_OpenSystemBluetoothSettingCallbacks);
+            string callbackId = GetCallbackId<OpenSystemBluetoothSettingOption>(this.m_OpenSystemBluetoothSettingCallbacks);
             OpenSystemBluetoothSettingOption optionToCache = new OpenSystemBluetoothSettingOption
             {
                 success = option.success,
@@ -1019,7 +1067,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.OpenSystemBluetoothSetting(jsonData, callbackId);
+            WX_OpenSystemBluetoothSetting(jsonData, callbackId);
         }
 
         /// <summary>
@@ -1084,7 +1132,7 @@ namespace WeChatWASM
             {
                 this.m_PreviewImageCallbacks = new Dictionary<string, PreviewImageOption>();
             }
-            string callbackId = this.GetCallbackId<PreviewImageOption>(this.m_PreviewImageCallbacks);
+            string callbackId = GetCallbackId<PreviewImageOption>(this.m_PreviewImageCallbacks);
             PreviewImageOption optionToCache = new PreviewImageOption
             {
                 success = option.success,
@@ -1103,7 +1151,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            this.PreviewImage(jsonData, callbackId);
+            WX_PreviewImage(jsonData, callbackId);
         }
     }
 }

@@ -8,6 +8,51 @@ namespace WeChatWASM
     public partial class WXSDKManagerHandler : MonoBehaviour
     {
         /// <summary>
+        /// Handles a host reply for a cloud-storage write, by the same rules as
+        /// SetVisualEffectOnCaptureCallback.
+        /// </summary>
+        public void SetUserCloudStorageCallback(string msg)
+        {
+            if (string.IsNullOrEmpty(msg) || m_SetUserCloudStorageCallbacks == null)
+            {
+                return;
+            }
+
+            var ret = JsonUtility.FromJson<WeChatWASM.WXJSCallback>(msg);
+            string callbackId = ret.callbackId;
+            var type = ret.type;
+            var res = ret.res;
+            if (m_SetUserCloudStorageCallbacks.ContainsKey(callbackId))
+            {
+                var option = m_SetUserCloudStorageCallbacks[callbackId];
+                if (type == CommonWXCallbackType.COMPLETE)
+                {
+                    option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    option.complete = null;
+                }
+                else
+                {
+                    if (type == CommonWXCallbackType.SUCCESS)
+                    {
+                        option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    }
+                    else if (type == CommonWXCallbackType.FAIL)
+                    {
+                        option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    }
+
+                    option.success = null;
+                    option.fail = null;
+                }
+
+                if (option.complete == null && option.success == null && option.fail == null)
+                {
+                    m_SetUserCloudStorageCallbacks.Remove(callbackId);
+                }
+            }
+        }
+
+        /// <summary>
         /// Sends a cloud-storage write to the host. The caller's success, fail and complete
         /// handlers stay on this side under a fresh request id, and only the option's data fields
         /// travel as JSON.
@@ -53,9 +98,9 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            // This hands the JSON and the id to the overload taking a string, which is not shown
-            // here. The host's answer must carry the same id to reach the stored handlers.
-            SetUserCloudStorage(res, callbackId);
+            // This hands the JSON and the id to the host's import. The host's answer must carry the
+            // same id to reach the stored handlers.
+            WX_SetUserCloudStorage(res, callbackId);
         }
 
         /// <summary>
@@ -157,7 +202,7 @@ namespace WeChatWASM
             option.complete = completeBack;
 
             // The host answers through SetVisualEffectOnCaptureCallback using this id.
-            SetVisualEffectOnCapture(res, callbackId);
+            WX_SetVisualEffectOnCapture(res, callbackId);
         }
 
         /// <summary>
@@ -249,7 +294,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowActionSheet(res, callbackId);
+            WX_ShowActionSheet(res, callbackId);
         }
 
         /// <summary>
@@ -336,7 +381,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowKeyboard(res, callbackId);
+            WX_ShowKeyboard(res, callbackId);
         }
 
         /// <summary>
@@ -420,7 +465,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowLoading(res, callbackId);
+            WX_ShowLoading(res, callbackId);
         }
 
         /// <summary>
@@ -508,7 +553,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowModal(res, callbackId);
+            WX_ShowModal(res, callbackId);
         }
 
         /// <summary>
@@ -591,7 +636,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowShareImageMenu(res, callbackId);
+            WX_ShowShareImageMenu(res, callbackId);
         }
 
         /// <summary>
@@ -674,7 +719,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowShareMenu(res, callbackId);
+            WX_ShowShareMenu(res, callbackId);
         }
 
         /// <summary>
@@ -757,7 +802,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            ShowToast(res, callbackId);
+            WX_ShowToast(res, callbackId);
         }
 
         /// <summary>
@@ -842,7 +887,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            StartAccelerometer(res, callbackId);
+            WX_StartAccelerometer(res, callbackId);
         }
 
         /// <summary>
@@ -926,7 +971,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            StartBeaconDiscovery(res, callbackId);
+            WX_StartBeaconDiscovery(res, callbackId);
         }
 
         /// <summary>
@@ -1010,7 +1055,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            StartBluetoothDevicesDiscovery(res, callbackId);
+            WX_StartBluetoothDevicesDiscovery(res, callbackId);
         }
 
         /// <summary>
@@ -1095,7 +1140,7 @@ namespace WeChatWASM
             option.fail = failBack;
             option.complete = completeBack;
 
-            StartCompass(res, callbackId);
+            WX_StartCompass(res, callbackId);
         }
     }
 }

@@ -4,10 +4,7 @@ namespace WeChatWASM
     using System.Collections.Generic;
     using System.Runtime.InteropServices;
     using UnityEngine;
-    using Unity.Profiling;
-    using Unity.Profiling.LowLevel;
     using UnityEngine.Scripting;
-    using UnityEngine.Networking;
 
     public partial class WXSDKManagerHandler : MonoBehaviour
     {

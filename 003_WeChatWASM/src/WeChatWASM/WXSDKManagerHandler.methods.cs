@@ -7,6 +7,36 @@ namespace WeChatWASM
     public partial class WXSDKManagerHandler
     {
         /// <summary>
+        /// Handles a host reply for GetInferenceEnvInfo, by the same rules as
+        /// GetLocalIPAddressCallback.
+        /// </summary>
+        public void GetInferenceEnvInfoCallback(string msg) {
+            if (string.IsNullOrEmpty(msg) || m_GetInferenceEnvInfoCallbacks == null) return;
+            var jsCallback = JsonUtility.FromJson<WXJSCallback>(msg);
+            var id = jsCallback.callbackId;
+            var type = jsCallback.type;
+            var res = jsCallback.res;
+            if (m_GetInferenceEnvInfoCallbacks.ContainsKey(id)) {
+                var op = m_GetInferenceEnvInfoCallbacks[id];
+                if (type == WXCallbackType.INVOKE.GetStrType()) {
+                    op.complete?.Invoke(LitJson.JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    op.complete = null;
+                }
+                else {
+                    if (type == WXCallbackType.ON_SUCCESS.GetStrType()) {
+                        op.success?.Invoke(LitJson.JsonMapper.ToObject<GetInferenceEnvInfoSuccessCallbackResult>(res));
+                    }
+                    else if (type == WXCallbackType.ON_FAIL.GetStrType()) {
+                        op.fail?.Invoke(LitJson.JsonMapper.ToObject<GeneralCallbackResult>(res));
+                    }
+                    op.success = null;
+                    op.fail = null;
+                }
+                if (op.complete == null && op.success == null && op.fail == null) m_GetInferenceEnvInfoCallbacks.Remove(id);
+            }
+        }
+
+        /// <summary>
         /// Registers the caller's handlers under a fresh id, then sends the remaining option fields
         /// to the host as JSON. The id is what GetInferenceEnvInfo's reply must carry to reach
         /// these handlers again.
@@ -38,9 +68,9 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            // Passes the JSON and the id to the overload that takes both, which is where the host
-            // is actually reached.
-            GetInferenceEnvInfo(op_json, id);
+            // Passes the JSON and the id to the host's import, which is where the host is actually
+            // reached.
+            WX_GetInferenceEnvInfo(op_json, id);
         }
 
         /// <summary>
@@ -105,7 +135,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetLocalIPAddress(op_json, id);
+            WX_GetLocalIPAddress(op_json, id);
         }
 
         /// <summary>
@@ -162,7 +192,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetNetworkType(op_json, id);
+            WX_GetNetworkType(op_json, id);
         }
 
         /// <summary>
@@ -215,7 +245,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetPrivacySetting(op_json, id);
+            WX_GetPrivacySetting(op_json, id);
         }
 
         /// <summary>
@@ -269,7 +299,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetScreenBrightness(op_json, id);
+            WX_GetScreenBrightness(op_json, id);
         }
 
         /// <summary>
@@ -321,7 +351,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetScreenRecordingState(op_json, id);
+            WX_GetScreenRecordingState(op_json, id);
         }
 
         /// <summary>
@@ -373,7 +403,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetSetting(op_json, id);
+            WX_GetSetting(op_json, id);
         }
 
         /// <summary>
@@ -428,7 +458,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetShareInfo(op_json, id);
+            WX_GetShareInfo(op_json, id);
         }
 
         /// <summary>
@@ -480,7 +510,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetStorageInfo(op_json, id);
+            WX_GetStorageInfo(op_json, id);
         }
 
         /// <summary>
@@ -532,7 +562,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetSystemInfo(op_json, id);
+            WX_GetSystemInfo(op_json, id);
         }
 
         /// <summary>
@@ -583,7 +613,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetSystemInfoAsync(op_json, id);
+            WX_GetSystemInfoAsync(op_json, id);
         }
 
         /// <summary>
@@ -635,7 +665,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetUserInfo(op_json, id);
+            WX_GetUserInfo(op_json, id);
         }
 
         /// <summary>
@@ -692,7 +722,7 @@ namespace WeChatWASM
             option.success = success;
             option.fail = fail;
             option.complete = complete;
-            GetUserInteractiveStorage(op_json, id);
+            WX_GetUserInteractiveStorage(op_json, id);
         }
     }
 }
