@@ -186,6 +186,7 @@ namespace Tests
         {
             NewPackageProject(withSdkFiles: false);
             TJExtEnvDef.SETDEF("TUANJIE_2022_OR_NEWER", true);
+            Application.unityVersion = "2022.3.16t1";
             UnityUtil.TjSDKEnvInit();
             Assert.False(Directory.Exists(Path.Combine(Application.dataPath, "WebGLTemplates")));
             Assert.True(Directory.Exists(Path.Combine(PluginFolder, "editor", "Editor")));
