@@ -3,8 +3,8 @@ using System;
 namespace WeChatWASM
 {
     /// <summary>
-    /// The request options: each holds the handlers that its request and reply methods use. Only
-    /// the handlers stay on this side; the rest of an option travels to the host as JSON.
+    /// The request options: each holds the handlers that its request and reply methods use. The
+    /// handlers stay on this side; they are cleared while the option is written as JSON for the host.
     /// </summary>
     public class AddCardOption
     {
