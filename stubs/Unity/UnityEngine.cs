@@ -41,7 +41,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : MonoBehaviour, new()
         {
-            var component = new T { gameObject = this, name = name };
+            var component = new T { gameObject = this };
             components.Add(component);
             return component;
         }
