@@ -172,7 +172,9 @@ namespace Tests
             Assert.True(File.Exists(Path.Combine(Application.dataPath, "WebGLTemplates", "TJGame", "index.html")));
             Assert.False(File.Exists(Path.Combine(Application.dataPath, "WebGLTemplates", "TJGame", "index.html.meta")));
             Assert.True(Directory.Exists(Path.Combine(PluginFolder, "Plugins")));
-            Assert.Equal("exclude", File.ReadAllText(Path.Combine(PluginFolder, "editor", "Runtime", "Exclude", "I01_TJExclude_NeedRestore_Android~_HiddenForUnityProject.meta")));
+            var exclude = Path.Combine(PluginFolder, "editor", "Runtime", "Exclude", "I01_TJExclude_NeedRestore_Android~_HiddenForUnityProject");
+            Assert.Equal("exclude", File.ReadAllText(exclude + ".cs"));
+            Assert.False(File.Exists(exclude + ".meta"));
             var miniGame = Path.Combine(PluginFolder, "editor", "Editor", "TJMiniGame.cs");
             Assert.Equal("minigame", File.ReadAllText(miniGame));
 

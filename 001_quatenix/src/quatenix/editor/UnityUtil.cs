@@ -192,8 +192,7 @@ namespace quatenix.editor
             CreateDir(Path.Combine(assetPath, "Plugins"));
             var targetDir = Path.Combine(assetPath, "editor", "Runtime", "Exclude");
             CreateDir(targetDir);
-            // The target gets a .meta name while the source is a .cs file of the same base name.
-            var targetFilePath = targetDir + "/" + "I01_TJExclude_NeedRestore_Android~_HiddenForUnityProject.meta";
+            var targetFilePath = targetDir + "/" + "I01_TJExclude_NeedRestore_Android~_HiddenForUnityProject.cs";
             if (!File.Exists(targetFilePath))
             {
                 var sourcePath = Path.Combine(GetTjSDKRootPath(), "editor", "Runtime", "Exclude", "I01_TJExclude_NeedRestore_Android~_HiddenForUnityProject.cs");
