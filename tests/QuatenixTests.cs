@@ -5,6 +5,8 @@ using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
+using System.Threading.Tasks;
 using quatenix.editor;
 using UnityEditor;
 using UnityEngine;
@@ -294,6 +296,39 @@ namespace Tests
 
     public class ToolRunTests
     {
+        [Fact]
+        public void OpeningOnMacOsRevealsFilesAndOpensFolders()
+        {
+            var project = EditorHost.NewProject();
+            var bin = Path.Combine(project, "bin");
+            Directory.CreateDirectory(bin);
+            var opened = Path.Combine(bin, "opened.txt");
+            File.WriteAllText(Path.Combine(bin, "open"), "#!/bin/sh\nfor a in \"$@\"; do echo \"$a\"; done > \"$0.tmp\"; mv \"$0.tmp\" \"" + opened + "\"\n");
+            File.SetUnixFileMode(Path.Combine(bin, "open"), UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+            var folder = Path.Combine(project, "my game");
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "game.js"), "");
+            var open = typeof(UnityUtil).GetMethod("OpenMacOsFile", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var path = Environment.GetEnvironmentVariable("PATH");
+            string[] Open(string target)
+            {
+                File.Delete(opened);
+                open.Invoke(null, new object[] { target });
+                for (var i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(100);
+                return File.Exists(opened) ? File.ReadAllLines(opened) : new string[0];
+            }
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                Assert.Equal(new[] { "-R", Path.Combine(folder, "game.js") }, Open(Path.Combine(folder, "game.js")));
+                Assert.Equal(new[] { folder }, Open(folder));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
         [Fact]
         public void RunCmdReportsProgressAndFailsOnErrorOutput()
         {

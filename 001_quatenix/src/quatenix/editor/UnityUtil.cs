@@ -41,22 +41,22 @@ namespace quatenix.editor
                 isDir = true;
             }
 
-            if (!work.StartsWith("/"))
+            if (!work.StartsWith("\""))
             {
-                work = "/" + work;
+                work = "\"" + work;
             }
 
-            if (!work.EndsWith("/"))
+            if (!work.EndsWith("\""))
             {
-                work += "/";
+                work += "\"";
             }
 
-            var chmod = !isDir ? "/bin/bash" : "";
+            var chmod = !isDir ? "-R " : "";
             var arg = chmod + work;
 
             try
             {
-                Process.Start("/bin/bash", arg);
+                Process.Start("open", arg);
             }
             catch (Win32Exception e)
             {
