@@ -338,6 +338,10 @@ namespace Tests
             Assert.Equal("ok", result);
             Assert.Equal(new[] { "3/10 copying" }, progress);
             Assert.Equal("broken\n", UnityUtil.RunCmd("/bin/sh", "-c \"echo broken >&2\""));
+
+            var flood = Task.Run(() => UnityUtil.RunCmd("/bin/sh", "-c \"head -c 200000 /dev/zero | tr '\\0' x >&2; echo done\""));
+            Assert.True(flood.Wait(TimeSpan.FromSeconds(30)), "RunCmd hung on a full error pipe");
+            Assert.Equal(new string('x', 200000), flood.Result);
         }
 
         [Fact]

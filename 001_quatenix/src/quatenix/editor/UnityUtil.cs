@@ -327,9 +327,10 @@ namespace quatenix.editor
             Debug.Log("Run Cmd :" + cmd + "\n" + "Cmd Args :" + args);
             try
             {
-                var process = CreateCmdProcess(cmd, args, workdir);
-                // Standard output is read fully before standard error. A child that fills the
-                // error pipe first can block both sides.
+                using var process = CreateCmdProcess(cmd, args, workdir);
+                // Standard error is read in the background while standard output is read here, so
+                // a child that fills the error pipe first does not block both sides.
+                var errorRead = process.StandardError.ReadToEndAsync();
                 while (!process.StandardOutput.EndOfStream)
                 {
                     var line = process.StandardOutput.ReadLine();
@@ -360,7 +361,7 @@ namespace quatenix.editor
                 }
                     
 
-                var error = process.StandardError.ReadToEnd();
+                var error = errorRead.Result;
                 // Any stderr text counts as failure, even if the exit code is zero; the error text
                 // is returned in place of "ok".
                 if (!string.IsNullOrEmpty(error))
