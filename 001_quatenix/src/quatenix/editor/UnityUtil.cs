@@ -114,10 +114,10 @@ namespace quatenix.editor
                 Debug.LogError(e);
             }
 
-            // If hashing failed, donemd5 is still null and this throws. Otherwise it takes
+            // If hashing failed, donemd5 is still null and so is the result. Otherwise it takes
             // characters from offset 8 of the 32-character hex string, so length must be at most
             // 24.
-            return donemd5.Substring(8, length);
+            return donemd5?.Substring(8, length);
         }
 
         public static void DelectDir(string directoryPath) //文件夹路径
