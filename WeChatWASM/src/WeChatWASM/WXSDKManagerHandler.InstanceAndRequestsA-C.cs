@@ -14,34 +14,34 @@ namespace WeChatWASM
         /// These wrappers store values in PlayerPrefs, which persists between sessions. Missing
         /// keys yield the supplied default value.
         /// </summary>
-        private void SetInt(string P_0, int P_1)
+        private void SetInt(string key, int value)
         {
-            PlayerPrefs.SetInt(P_0, P_1);
+            PlayerPrefs.SetInt(key, value);
         }
 
-        private int GetInt(string P_0, int P_1)
+        private int GetInt(string key, int defaultValue)
         {
-            return PlayerPrefs.GetInt(P_0, P_1);
+            return PlayerPrefs.GetInt(key, defaultValue);
         }
 
-        private void SetString(string P_0, string P_1)
+        private void SetString(string key, string value)
         {
-            PlayerPrefs.SetString(P_0, P_1);
+            PlayerPrefs.SetString(key, value);
         }
 
-        private string GetString(string P_0, string P_1)
+        private string GetString(string key, string defaultValue)
         {
-            return PlayerPrefs.GetString(P_0, P_1);
+            return PlayerPrefs.GetString(key, defaultValue);
         }
 
-        private void SetFloat(string P_0, float P_1)
+        private void SetFloat(string key, float value)
         {
-            PlayerPrefs.SetFloat(P_0, P_1);
+            PlayerPrefs.SetFloat(key, value);
         }
 
-        private float GetFloat(string P_0, float P_1)
+        private float GetFloat(string key, float defaultValue)
         {
-            return PlayerPrefs.GetFloat(P_0, P_1);
+            return PlayerPrefs.GetFloat(key, defaultValue);
         }
 
         /// <summary>
@@ -52,14 +52,14 @@ namespace WeChatWASM
             PlayerPrefs.DeleteAll();
         }
 
-        private void DeleteKey(string P_0)
+        private void DeleteKey(string key)
         {
-            PlayerPrefs.DeleteKey(P_0);
+            PlayerPrefs.DeleteKey(key);
         }
 
-        private bool HasKey(string P_0)
+        private bool HasKey(string key)
         {
-            return PlayerPrefs.HasKey(P_0);
+            return PlayerPrefs.HasKey(key);
         }
         private static WXSDKManagerHandler s_Instance;
 
