@@ -250,7 +250,7 @@ namespace WeChatWASM
             // time. Reassigning handlers on the caller's option afterwards does not change what a
             // reply invokes, and clearing handlers during dispatch leaves the caller's option
             // untouched.
-            AddCardOption option2 = new AddCardOption
+            AddCardOption optionToCache = new AddCardOption
             {
                 success = option.success,
                 fail = option.fail,
@@ -258,7 +258,7 @@ namespace WeChatWASM
             };
             // Registration happens before the request is sent, so a reply delivered during the
             // send call still finds its entry.
-            m_AddCardCallbacks.Add(id, option2);
+            m_AddCardCallbacks.Add(id, optionToCache);
             Action<AddCardSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -342,13 +342,13 @@ namespace WeChatWASM
                 m_AuthPrivateMessageCallbacks = new Dictionary<string, AuthPrivateMessageOption>();
             }
             string id = GetCallbackId<AuthPrivateMessageOption>(m_AuthPrivateMessageCallbacks);
-            AuthPrivateMessageOption option2 = new AuthPrivateMessageOption
+            AuthPrivateMessageOption optionToCache = new AuthPrivateMessageOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_AuthPrivateMessageCallbacks.Add(id, option2);
+            m_AuthPrivateMessageCallbacks.Add(id, optionToCache);
             Action<AuthPrivateMessageSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -427,13 +427,13 @@ namespace WeChatWASM
                 m_AuthorizeCallbacks = new Dictionary<string, AuthorizeOption>();
             }
             string id = GetCallbackId<AuthorizeOption>(m_AuthorizeCallbacks);
-            AuthorizeOption option2 = new AuthorizeOption
+            AuthorizeOption optionToCache = new AuthorizeOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_AuthorizeCallbacks.Add(id, option2);
+            m_AuthorizeCallbacks.Add(id, optionToCache);
             Action<GeneralCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -513,13 +513,13 @@ namespace WeChatWASM
                 m_CheckIsAddedToMyMiniProgramCallbacks = new Dictionary<string, CheckIsAddedToMyMiniProgramOption>();
             }
             string id = GetCallbackId<CheckIsAddedToMyMiniProgramOption>(m_CheckIsAddedToMyMiniProgramCallbacks);
-            CheckIsAddedToMyMiniProgramOption option2 = new CheckIsAddedToMyMiniProgramOption
+            CheckIsAddedToMyMiniProgramOption optionToCache = new CheckIsAddedToMyMiniProgramOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_CheckIsAddedToMyMiniProgramCallbacks.Add(id, option2);
+            m_CheckIsAddedToMyMiniProgramCallbacks.Add(id, optionToCache);
             Action<CheckIsAddedToMyMiniProgramSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -599,13 +599,13 @@ namespace WeChatWASM
                 m_CheckSessionCallbacks = new Dictionary<string, CheckSessionOption>();
             }
             string id = GetCallbackId<CheckSessionOption>(m_CheckSessionCallbacks);
-            CheckSessionOption option2 = new CheckSessionOption
+            CheckSessionOption optionToCache = new CheckSessionOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_CheckSessionCallbacks.Add(id, option2);
+            m_CheckSessionCallbacks.Add(id, optionToCache);
             Action<GeneralCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -684,13 +684,13 @@ namespace WeChatWASM
                 m_ChooseImageCallbacks = new Dictionary<string, ChooseImageOption>();
             }
             string id = GetCallbackId<ChooseImageOption>(m_ChooseImageCallbacks);
-            ChooseImageOption option2 = new ChooseImageOption
+            ChooseImageOption optionToCache = new ChooseImageOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_ChooseImageCallbacks.Add(id, option2);
+            m_ChooseImageCallbacks.Add(id, optionToCache);
             Action<ChooseImageSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -770,13 +770,13 @@ namespace WeChatWASM
                 m_ChooseMediaCallbacks = new Dictionary<string, ChooseMediaOption>();
             }
             string id = GetCallbackId<ChooseMediaOption>(m_ChooseMediaCallbacks);
-            ChooseMediaOption option2 = new ChooseMediaOption
+            ChooseMediaOption optionToCache = new ChooseMediaOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_ChooseMediaCallbacks.Add(id, option2);
+            m_ChooseMediaCallbacks.Add(id, optionToCache);
             Action<ChooseMediaSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -855,13 +855,13 @@ namespace WeChatWASM
                 m_ChooseMessageFileCallbacks = new Dictionary<string, ChooseMessageFileOption>();
             }
             string id = GetCallbackId<ChooseMessageFileOption>(m_ChooseMessageFileCallbacks);
-            ChooseMessageFileOption option2 = new ChooseMessageFileOption
+            ChooseMessageFileOption optionToCache = new ChooseMessageFileOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_ChooseMessageFileCallbacks.Add(id, option2);
+            m_ChooseMessageFileCallbacks.Add(id, optionToCache);
             Action<ChooseMessageFileSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;
@@ -939,13 +939,13 @@ namespace WeChatWASM
                 m_CloseBLEConnectionCallbacks = new Dictionary<string, CloseBLEConnectionOption>();
             }
             string id = GetCallbackId<CloseBLEConnectionOption>(m_CloseBLEConnectionCallbacks);
-            CloseBLEConnectionOption option2 = new CloseBLEConnectionOption
+            CloseBLEConnectionOption optionToCache = new CloseBLEConnectionOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_CloseBLEConnectionCallbacks.Add(id, option2);
+            m_CloseBLEConnectionCallbacks.Add(id, optionToCache);
             Action<BluetoothError> mySuccess = option.success;
             Action<BluetoothError> myFail = option.fail;
             Action<BluetoothError> myComplete = option.complete;
@@ -1023,13 +1023,13 @@ namespace WeChatWASM
                 m_CloseBluetoothAdapterCallbacks = new Dictionary<string, CloseBluetoothAdapterOption>();
             }
             string id = GetCallbackId<CloseBluetoothAdapterOption>(m_CloseBluetoothAdapterCallbacks);
-            CloseBluetoothAdapterOption option2 = new CloseBluetoothAdapterOption
+            CloseBluetoothAdapterOption optionToCache = new CloseBluetoothAdapterOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_CloseBluetoothAdapterCallbacks.Add(id, option2);
+            m_CloseBluetoothAdapterCallbacks.Add(id, optionToCache);
             Action<BluetoothError> mySuccess = option.success;
             Action<BluetoothError> myFail = option.fail;
             Action<BluetoothError> myComplete = option.complete;
@@ -1107,13 +1107,13 @@ namespace WeChatWASM
                 m_CompressImageCallbacks = new Dictionary<string, CompressImageOption>();
             }
             string id = GetCallbackId<CompressImageOption>(m_CompressImageCallbacks);
-            CompressImageOption option2 = new CompressImageOption
+            CompressImageOption optionToCache = new CompressImageOption
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete
             };
-            m_CompressImageCallbacks.Add(id, option2);
+            m_CompressImageCallbacks.Add(id, optionToCache);
             Action<CompressImageSuccessCallbackResult> mySuccess = option.success;
             Action<GeneralCallbackResult> myFail = option.fail;
             Action<GeneralCallbackResult> myComplete = option.complete;

@@ -71,13 +71,13 @@ namespace WeChatWASM
             var callbackId = GetCallbackId(m_SetUserCloudStorageCallbacks);
             // The stored entry holds only the three handlers. The reply handler nulls them as they
             // fire, and doing that on this copy leaves the caller's option object untouched.
-            var option2 = new SetUserCloudStorageOption()
+            var optionToCache = new SetUserCloudStorageOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_SetUserCloudStorageCallbacks.Add(callbackId, option2);
+            m_SetUserCloudStorageCallbacks.Add(callbackId, optionToCache);
 
             // The handlers are set aside so they can be put back after serialization.
             var successBack = option.success;
@@ -177,13 +177,13 @@ namespace WeChatWASM
             // The id is fresh for this table only. Each request kind keeps its own table, so
             // replies are routed by the callback method that the host invokes.
             var callbackId = GetCallbackId(m_SetVisualEffectOnCaptureCallbacks);
-            var option2 = new SetVisualEffectOnCaptureOption()
+            var optionToCache = new SetVisualEffectOnCaptureOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_SetVisualEffectOnCaptureCallbacks.Add(callbackId, option2);
+            m_SetVisualEffectOnCaptureCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -269,7 +269,7 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowActionSheetCallbacks);
-            var option2 = new ShowActionSheetOption()
+            var optionToCache = new ShowActionSheetOption()
             {
                 success = option.success,
                 fail = option.fail,
@@ -277,7 +277,7 @@ namespace WeChatWASM
             };
             // The stored copy keeps the handler references taken now. Reassigning them on the
             // caller's option later does not affect this request.
-            m_ShowActionSheetCallbacks.Add(callbackId, option2);
+            m_ShowActionSheetCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -357,13 +357,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowKeyboardCallbacks);
-            var option2 = new ShowKeyboardOption()
+            var optionToCache = new ShowKeyboardOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_ShowKeyboardCallbacks.Add(callbackId, option2);
+            m_ShowKeyboardCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -442,13 +442,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowLoadingCallbacks);
-            var option2 = new ShowLoadingOption()
+            var optionToCache = new ShowLoadingOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_ShowLoadingCallbacks.Add(callbackId, option2);
+            m_ShowLoadingCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -528,7 +528,7 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowModalCallbacks);
-            var option2 = new ShowModalOption()
+            var optionToCache = new ShowModalOption()
             {
                 success = option.success,
                 fail = option.fail,
@@ -536,7 +536,7 @@ namespace WeChatWASM
             };
             // The handler copy is stored before anything is sent, so a reply is never looked up
             // before its entry exists.
-            m_ShowModalCallbacks.Add(callbackId, option2);
+            m_ShowModalCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -613,13 +613,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowShareImageMenuCallbacks);
-            var option2 = new ShowShareImageMenuOption()
+            var optionToCache = new ShowShareImageMenuOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_ShowShareImageMenuCallbacks.Add(callbackId, option2);
+            m_ShowShareImageMenuCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -696,13 +696,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowShareMenuCallbacks);
-            var option2 = new ShowShareMenuOption()
+            var optionToCache = new ShowShareMenuOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_ShowShareMenuCallbacks.Add(callbackId, option2);
+            m_ShowShareMenuCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -779,13 +779,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_ShowToastCallbacks);
-            var option2 = new ShowToastOption()
+            var optionToCache = new ShowToastOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_ShowToastCallbacks.Add(callbackId, option2);
+            m_ShowToastCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -864,13 +864,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_StartAccelerometerCallbacks);
-            var option2 = new StartAccelerometerOption()
+            var optionToCache = new StartAccelerometerOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_StartAccelerometerCallbacks.Add(callbackId, option2);
+            m_StartAccelerometerCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -948,13 +948,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_StartBeaconDiscoveryCallbacks);
-            var option2 = new StartBeaconDiscoveryOption()
+            var optionToCache = new StartBeaconDiscoveryOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_StartBeaconDiscoveryCallbacks.Add(callbackId, option2);
+            m_StartBeaconDiscoveryCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -1032,13 +1032,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_StartBluetoothDevicesDiscoveryCallbacks);
-            var option2 = new StartBluetoothDevicesDiscoveryOption()
+            var optionToCache = new StartBluetoothDevicesDiscoveryOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_StartBluetoothDevicesDiscoveryCallbacks.Add(callbackId, option2);
+            m_StartBluetoothDevicesDiscoveryCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
@@ -1116,13 +1116,13 @@ namespace WeChatWASM
             }
 
             var callbackId = GetCallbackId(m_StartCompassCallbacks);
-            var option2 = new StartCompassOption()
+            var optionToCache = new StartCompassOption()
             {
                 success = option.success,
                 fail = option.fail,
                 complete = option.complete,
             };
-            m_StartCompassCallbacks.Add(callbackId, option2);
+            m_StartCompassCallbacks.Add(callbackId, optionToCache);
 
             var successBack = option.success;
             var failBack = option.fail;
