@@ -33,18 +33,18 @@ namespace WeChatWASM
             if (this.m_OpenAppAuthorizeSettingCallbacks.ContainsKey(callbackId))
             {
                 OpenAppAuthorizeSettingOption option = this.m_OpenAppAuthorizeSettingCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -135,7 +135,7 @@ namespace WeChatWASM
                 OpenBluetoothAdapterOption option = this.m_OpenBluetoothAdapterCallbacks[callbackId];
                 // A complete reply runs only the complete handler. Success and fail stay armed if
                 // they have not fired yet.
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     // Because of ?. the payload is parsed only when a handler is set. An
                     // unreadable res therefore throws only if someone is listening. In this method
@@ -148,11 +148,11 @@ namespace WeChatWASM
                 {
                     // Success and fail are exclusive: whichever arrives first runs, then both are
                     // cleared. Any other type string also clears both without running either.
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<BluetoothError>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<BluetoothError>(res));
                     }
@@ -238,18 +238,18 @@ namespace WeChatWASM
             if (this.m_OpenCardCallbacks.ContainsKey(callbackId))
             {
                 OpenCardOption option = this.m_OpenCardCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -329,18 +329,18 @@ namespace WeChatWASM
             if (this.m_OpenChannelsActivityCallbacks.ContainsKey(callbackId))
             {
                 OpenChannelsActivityOption option = this.m_OpenChannelsActivityCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -415,18 +415,18 @@ namespace WeChatWASM
             if (this.m_OpenChannelsEventCallbacks.ContainsKey(callbackId))
             {
                 OpenChannelsEventOption option = this.m_OpenChannelsEventCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -501,18 +501,18 @@ namespace WeChatWASM
             if (this.m_OpenChannelsLiveCallbacks.ContainsKey(callbackId))
             {
                 OpenChannelsLiveOption option = this.m_OpenChannelsLiveCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -587,18 +587,18 @@ namespace WeChatWASM
             if (this.m_OpenChannelsUserProfileCallbacks.ContainsKey(callbackId))
             {
                 OpenChannelsUserProfileOption option = this.m_OpenChannelsUserProfileCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -671,18 +671,18 @@ namespace WeChatWASM
             if (this.m_OpenCustomerServiceChatCallbacks.ContainsKey(callbackId))
             {
                 OpenCustomerServiceChatOption option = this.m_OpenCustomerServiceChatCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -755,20 +755,20 @@ namespace WeChatWASM
             if (this.m_OpenCustomerServiceConversationCallbacks.ContainsKey(callbackId))
             {
                 OpenCustomerServiceConversationOption option = this.m_OpenCustomerServiceConversationCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         // The success payload type must match the type of option.success, or it
                         // will not compile. Change both together.
                         option.success?.Invoke(JsonMapper.ToObject<OpenCustomerServiceConversationSuccessCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -839,18 +839,18 @@ namespace WeChatWASM
             if (this.m_OpenPrivacyContractCallbacks.ContainsKey(callbackId))
             {
                 OpenPrivacyContractOption option = this.m_OpenPrivacyContractCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -924,19 +924,19 @@ namespace WeChatWASM
             if (this.m_OpenSettingCallbacks.ContainsKey(callbackId))
             {
                 OpenSettingOption option = this.m_OpenSettingCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         // This payload type must stay in step with the type of option.success.
                         option.success?.Invoke(JsonMapper.ToObject<OpenSettingSuccessCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -1009,18 +1009,18 @@ namespace WeChatWASM
             if (this.m_OpenSystemBluetoothSettingCallbacks.ContainsKey(callbackId))
             {
                 OpenSystemBluetoothSettingOption option = this.m_OpenSystemBluetoothSettingCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
@@ -1093,18 +1093,18 @@ namespace WeChatWASM
             if (this.m_PreviewImageCallbacks.ContainsKey(callbackId))
             {
                 PreviewImageOption option = this.m_PreviewImageCallbacks[callbackId];
-                if (type == "complete")
+                if (type == WXSDKEvent.COMPLETE)
                 {
                     option.complete?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     option.complete = null;
                 }
                 else
                 {
-                    if (type == "success")
+                    if (type == WXSDKEvent.SUCCESS)
                     {
                         option.success?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
-                    else if (type == "fail")
+                    else if (type == WXSDKEvent.FAIL)
                     {
                         option.fail?.Invoke(JsonMapper.ToObject<GeneralCallbackResult>(res));
                     }
