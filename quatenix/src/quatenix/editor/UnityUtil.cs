@@ -35,33 +35,32 @@ namespace quatenix.editor
         {
             // 将处理后的"文件"传给达尔文
             var isDir = false;
-            var work = filePath.Replace("\\", "/");
-            if (Directory.Exists(work))
+            var path = filePath.Replace("\\", "/");
+            if (Directory.Exists(path))
             {
                 isDir = true;
             }
 
-            if (!work.StartsWith("\""))
+            if (!path.StartsWith("\""))
             {
-                work = "\"" + work;
+                path = "\"" + path;
             }
 
-            if (!work.EndsWith("\""))
+            if (!path.EndsWith("\""))
             {
-                work += "\"";
+                path += "\"";
             }
 
-            var chmod = !isDir ? "-R " : "";
-            var arg = chmod + work;
+            var revealFlag = !isDir ? "-R " : "";
+            var arg = revealFlag + path;
 
             try
             {
                 Process.Start("open", arg);
             }
-            catch (Win32Exception e)
+            catch (Win32Exception)
             {
-                if (e.HelpLink != "")
-                    e.HelpLink = "";
+                // 打开程序无法启动时不做处理
             }
         }
 
@@ -69,20 +68,19 @@ namespace quatenix.editor
         private static void OpenWindowsFile(string filePath)
         {
             var isDir = false;
-            var work = filePath.Replace("/", "\\");
-            if (Directory.Exists(work))
+            var path = filePath.Replace("/", "\\");
+            if (Directory.Exists(path))
             {
                 isDir = true;
             }
 
             try
             {
-                Process.Start("explorer.exe", (isDir ? "/root," : "/select,") + work);
+                Process.Start("explorer.exe", (isDir ? "/root," : "/select,") + path);
             }
-            catch (Win32Exception e)
+            catch (Win32Exception)
             {
-                if (e.HelpLink != "")
-                    e.HelpLink = "";
+                // 打开程序无法启动时不做处理
             }
         }
 
@@ -94,19 +92,18 @@ namespace quatenix.editor
         public static string GetMd5Str(byte[] bytes)
         {
             // Hex-encodes only hash bytes 4..11, giving a 16-character lowercase string.
-            var md5Str = BitConverter.ToString(new MD5CryptoServiceProvider().ComputeHash(bytes),
+            return BitConverter.ToString(new MD5CryptoServiceProvider().ComputeHash(bytes),
                 4, 8).Replace("-", "").ToLower();
-            return md5Str;
         }
 
         // 截取文件md5值(长度)
         public static string BuildFileMd5(string filename, int length = 16)
         {
-            string donemd5 = null;
+            string md5 = null;
             try
             {
                 var fileStream = File.OpenRead(filename);
-                donemd5 = BitConverter.ToString(MD5.Create().ComputeHash(fileStream)).Replace("-", "").ToLower();
+                md5 = BitConverter.ToString(MD5.Create().ComputeHash(fileStream)).Replace("-", "").ToLower();
                 fileStream.Close();
             }
             catch (Exception e)
@@ -114,10 +111,10 @@ namespace quatenix.editor
                 Debug.LogError(e);
             }
 
-            // If hashing failed, donemd5 is still null and so is the result. Otherwise it takes
+            // If hashing failed, md5 is still null and so is the result. Otherwise it takes
             // characters from offset 8 of the 32-character hex string, so length must be at most
             // 24.
-            return donemd5?.Substring(8, length);
+            return md5?.Substring(8, length);
         }
 
         public static void DelectDir(string directoryPath) //文件夹路径
@@ -201,17 +198,17 @@ namespace quatenix.editor
                     File.Copy(sourcePath, targetFilePath);
                 }
             }
-            var targetDir2 = Path.Combine(assetPath, "editor");
-            CreateDir(targetDir2);
-            var targetDir3 = Path.Combine(targetDir2, "Editor");
-            CreateDir(targetDir3);
-            var targetFilePath2 = Path.Combine(targetDir3, "TJMiniGame.cs");
-            if (!File.Exists(targetFilePath2))
+            var editorDir = Path.Combine(assetPath, "editor");
+            CreateDir(editorDir);
+            var editorScriptDir = Path.Combine(editorDir, "Editor");
+            CreateDir(editorScriptDir);
+            var miniGameScriptPath = Path.Combine(editorScriptDir, "TJMiniGame.cs");
+            if (!File.Exists(miniGameScriptPath))
             {
-                var sourcePath2 = Path.Combine(GetTjSDKRootPath(), "editor", "Editor", "TJMiniGame.cs");
-                if (File.Exists(sourcePath2))
+                var miniGameScriptSource = Path.Combine(GetTjSDKRootPath(), "editor", "Editor", "TJMiniGame.cs");
+                if (File.Exists(miniGameScriptSource))
                 {
-                    File.Copy(sourcePath2, targetFilePath2);
+                    File.Copy(miniGameScriptSource, miniGameScriptPath);
                 }
             }
 
@@ -347,11 +344,10 @@ namespace quatenix.editor
                         }
                         if (progressUpdate != null)
                         {
-                            var take = 1;
                             int.TryParse(p[2], out var value);
-                            // A failed parse sets take to 0, overriding the default of 1.
-                            int.TryParse(p[3], out take);
-                            progressUpdate.Invoke(value, take, p[4]);
+                            // A failed parse of the total gives 0.
+                            int.TryParse(p[3], out var total);
+                            progressUpdate.Invoke(value, total, p[4]);
                         }
                     }
                     else
@@ -430,13 +426,13 @@ namespace quatenix.editor
                 sortedDict.Sort((pair1, pair2) => pair1.Key.CompareTo(pair2.Key));
                 using StreamWriter writer = new StreamWriter(exportSymbolJsonPath);
                 writer.Write("[");
-                var FirstItem = true;
+                var firstItem = true;
                 foreach (var pair in sortedDict)
                 {
                     // Names are not otherwise JSON-escaped; only \x sequences are rewritten.
-                    writer.Write(string.Format("{0}{{\"id\": {1}, \"name\": \"{2}\"}}", FirstItem ? "\n" : ",\n",
+                    writer.Write(string.Format("{0}{{\"id\": {1}, \"name\": \"{2}\"}}", firstItem ? "\n" : ",\n",
                     pair.Key, EscapeHexSequences(pair.Value)));
-                    FirstItem = false;
+                    firstItem = false;
                 }
 
                 writer.Write("\n]\n");
